@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MultiColumnComboBoxWrapExample
+{
+    public partial class App : Application
+    {
+    }
+}
